@@ -1,0 +1,269 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class GameOverSys : MonoBehaviour {
+
+	public string NesneKimligi;
+	public int SahneNumarasi;
+	public GameObject KayitDurdurucuNesne;
+	public bool TebrikDialog;
+	public bool GameOverDialog;
+	public bool EveryKayitGostergeKirmizi;
+	
+	public GameOverSys() {
+		NesneKimligi = "YOK";
+	}
+	
+	public virtual void Start() {
+		bool dogru = true;
+		if (EveryKayitGostergeKirmizi == dogru && AnaMenu.VideoKaydet != "Evet") {
+			Destroy(gameObject);
+		}
+	}
+	
+	public virtual IEnumerator OnMouseDown() {
+		bool dogru = true;
+		var kimlik = NesneKimligi;
+		switch (kimlik) {
+			case "GameOverExit": {
+				if (AnaMenu.VideoKaydet == "Evet") {
+					KayitDurdurucuNesne.SendMessage("Durdur");
+					KayitDurdurucuNesne.SendMessage("Paylas");
+				}
+				Time.timeScale = 1;
+				if (TebrikDialog == dogru) {
+					BolumBitirmeKaydiYap();
+					yield return new WaitForSeconds(0.1f);
+					if (AnaMenu.GameCentereBaglan == "Evet") {
+						this.enabled = false;
+						KilitleriAc();
+						yield return new WaitForSeconds(0.1f);
+						SkorKaydet();
+						BasariliUcus();
+						Ucak.OyunOyna = true;
+					} else {
+						yield return new WaitForSeconds(0.1f);
+						Ucak.OyunOyna = true;
+						Application.LoadLevel (0);
+					}
+				}
+				if (GameOverDialog == dogru) {
+					if (AnaMenu.GameCentereBaglan == "Evet") {
+						this.enabled = false;
+						BasarisizUcus();
+						yield break;
+					} else {
+						yield return new WaitForSeconds(0.1f);
+						Ucak.OyunOyna = true;
+						Application.LoadLevel (0);
+						yield break;
+					}
+				}
+				break;
+			}
+		}
+	}
+	
+	public void BolumBitirmeKaydiYap() {
+		int sahne = SahneNumarasi;
+		if (sahne == 1) {
+			PlayerPrefs.SetString("CM_787_1", "Evet");
+		}
+		else if (sahne == 2) {
+			PlayerPrefs.SetString("CM_787_2", "Evet");
+		}
+		else if (sahne == 3) {
+			PlayerPrefs.SetString("CM_787_3", "Evet");
+		}
+		else if (sahne == 4) {
+			PlayerPrefs.SetString("CM_787_4", "Evet");
+		}
+		else if (sahne == 5) {
+			PlayerPrefs.SetString("CM_787_5", "Evet");
+		}
+		else if (sahne == 6) {
+			PlayerPrefs.SetString("CM_MD11_1", "Evet");
+		}
+		else if (sahne == 7) {
+			PlayerPrefs.SetString("CM_MD11_2", "Evet");
+		}
+		else if (sahne == 8) {
+			PlayerPrefs.SetString("CM_737_1", "Evet");
+		}
+		else if (sahne == 9) {
+			PlayerPrefs.SetString("CM_737_2", "Evet");
+		}
+		else if (sahne == 10) {
+			PlayerPrefs.SetString("CM_737_3", "Evet");
+		}
+		else if (sahne == 11) {
+			PlayerPrefs.SetString("CM_737_4", "Evet");
+		}
+		else if (sahne == 12) {
+			PlayerPrefs.SetString("CM_737_5", "Evet");
+		}
+		else if (sahne == 13) {
+			PlayerPrefs.SetString("CM_A400M_1", "Evet");
+		}
+		else if (sahne == 14) {
+			PlayerPrefs.SetString("CM_747_1", "Evet");
+		}
+		else if (sahne == 15) {
+			PlayerPrefs.SetString("CM_380_1", "Evet");
+		}
+		else if (sahne == 16) {
+			PlayerPrefs.SetString("CM_F16_1", "Evet");
+		}
+		else if (sahne == 17) {
+			PlayerPrefs.SetString("CM_F16_2", "Evet");
+		}
+		else if (sahne == 18) {
+			PlayerPrefs.SetString("CM_A400M_2", "Evet");
+		}
+		else if (sahne == 19) {
+			PlayerPrefs.SetString("CM_747_2", "Evet");
+		}
+		else if (sahne == 20) {
+			PlayerPrefs.SetString("CM_380_2", "Evet");
+		}
+		else if (sahne == 21) {
+			PlayerPrefs.SetString("CM_747_3", "Evet");
+		}
+		else if (sahne == 22) {
+			PlayerPrefs.SetString("CM_380_3", "Evet");
+		}
+		else if (sahne == 23) {
+			PlayerPrefs.SetString("CM_CRJ_1", "Evet");
+		}
+		else if (sahne == 24) {
+			PlayerPrefs.SetString("CM_CRJ_2", "Evet");
+		}
+		else if (sahne == 99) {
+			PlayerPrefs.SetString("CM_Helikopter_1", "Evet");
+		}
+	}
+
+	public void SkorKaydet() {
+		if (AnaMenu.GameCentereBaglan == "Evet") {
+			int IcindekiPuanlar = default(int);
+			IcindekiPuanlar = PlayerPrefs.GetInt("F787_UcusPuani", 0);
+			IcindekiPuanlar += Ucak.FlightPoint;
+			PlayerPrefs.SetInt("F787_UcusPuani", IcindekiPuanlar);
+			SendMessage("ToplamUcusPuani");
+		}
+	}
+
+	public void BasariliUcus() {
+		if (AnaMenu.GameCentereBaglan == "Evet") {
+			int IcindekiBasarili = default(int);
+			IcindekiBasarili = PlayerPrefs.GetInt("F787_BasariliUcus", 0);
+			IcindekiBasarili = IcindekiBasarili + 1;
+			PlayerPrefs.SetInt("F787_BasariliUcus", IcindekiBasarili);
+			SendMessage("ToplamBasariliUcus");
+		}
+	}
+
+	public void BasarisizUcus() {
+		if (AnaMenu.GameCentereBaglan == "Evet") {
+			int IcindekiBasarisiz = default(int);
+			IcindekiBasarisiz = PlayerPrefs.GetInt("F787_BasarisizUcus", 0);
+			IcindekiBasarisiz = IcindekiBasarisiz + 1;
+			PlayerPrefs.SetInt("F787_BasarisizUcus", IcindekiBasarisiz);
+			SendMessage("ToplamBasarisizUcus");
+		}
+	}
+
+	public void KilitleriAc() {
+		if (AnaMenu.GameCentereBaglan == "Evet") {
+			/*Level1,2,3,4,5*/
+			if (SahneNumarasi == 1 || SahneNumarasi == 2 || SahneNumarasi == 3 || SahneNumarasi == 4 || SahneNumarasi == 5) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_787_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_787_2","Hayir");
+				string MavOzelLvl3 = PlayerPrefs.GetString("CM_787_3","Hayir");
+				string MavOzelLvl4 = PlayerPrefs.GetString("CM_787_4","Hayir");
+				string MavOzelLvl5 = PlayerPrefs.GetString("CM_787_5","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet" && MavOzelLvl4 == "Evet" && MavOzelLvl5 == "Evet") {
+					SendMessage("B787_KilidiAc");
+				}
+			}
+			
+			/*Level6,7*/
+			if (SahneNumarasi == 6 || SahneNumarasi == 7) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_MD11_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_MD11_2","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+					SendMessage("MD11_KilidiAc");
+				}
+			}
+			
+			/*Level8,9,10,11,12*/
+			if (SahneNumarasi == 8 || SahneNumarasi == 9 || SahneNumarasi == 10 || SahneNumarasi == 11 || SahneNumarasi == 12) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_737_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_737_2","Hayir");
+				string MavOzelLvl3 = PlayerPrefs.GetString("CM_737_3","Hayir");
+				string MavOzelLvl4 = PlayerPrefs.GetString("CM_737_4","Hayir");
+				string MavOzelLvl5 = PlayerPrefs.GetString("CM_737_5","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet" && MavOzelLvl4 == "Evet" && MavOzelLvl5 == "Evet") {
+					SendMessage("B737_KilidiAc");
+				}
+			}
+			
+			/*Level13,18*/
+			if (SahneNumarasi == 13 || SahneNumarasi == 18) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_A400M_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_A400M_2","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+					SendMessage("A400M_KilidiAc");
+				}
+			}
+			
+			/*Level15,20,22*/
+			if (SahneNumarasi == 15 || SahneNumarasi == 20 || SahneNumarasi == 22) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_380_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_380_2","Hayir");
+				string MavOzelLvl3 = PlayerPrefs.GetString("CM_380_3","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet") {
+					SendMessage("A380_KilidiAc");
+				}
+			}
+				
+			/*Level14,19,21*/
+			if (SahneNumarasi == 14 || SahneNumarasi == 19 || SahneNumarasi == 21) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_747_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_747_2","Hayir");
+				string MavOzelLvl3 = PlayerPrefs.GetString("CM_747_3","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet") {
+					SendMessage("B747_KilidiAc");
+				}
+			}
+			
+			/*Level16,17*/
+			if (SahneNumarasi == 16 || SahneNumarasi == 17) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_F16_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_F16_2","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+					SendMessage("F16_KilidiAc");
+				}
+			}
+			
+			/*Level23,24*/
+			if (SahneNumarasi == 23 || SahneNumarasi == 24) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_CRJ_1","Hayir");
+				string MavOzelLvl2 = PlayerPrefs.GetString("CM_CRJ_2","Hayir");
+				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+					SendMessage("CRJ_KilidiAc");
+				}
+			}
+			
+			/*Level99*/
+			if (SahneNumarasi == 99) {
+				string MavOzelLvl1 = PlayerPrefs.GetString("CM_Helikopter_1","Hayir");
+				if (MavOzelLvl1 == "Evet") {
+					SendMessage("Helikopter_KilidiAc");
+				}
+			}
+		}
+	}
+
+}
