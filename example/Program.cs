@@ -1,0 +1,46 @@
+using System.Globalization;
+using UnityEngine;
+
+// The start: opens level 0, then takes the player's input from the arguments in order and prints,
+// after each, what a player would meet.
+var sayi = CultureInfo.InvariantCulture;
+Host.Reset();
+Sahneler.Ac(0);
+Goster("start");
+if (args.Length == 0) args = new[] { "wait:6.5" };
+foreach (string girdi in args)
+{
+	string[] p = (girdi + ":").Split(':', 3);
+	float[] xy = p[1].Split(',').Select(v => float.TryParse(v, NumberStyles.Float, sayi, out float f) ? f : 0).ToArray();
+	switch (p[0])
+	{
+		case "tap": if (p[1].Contains(',')) Host.Tap(xy[0], xy[1]); else Host.Tap(p[1]); break;
+		case "key": Host.Key(Enum.Parse<KeyCode>(p[1])); break;
+		case "tilt": Host.Tilt(xy[0], xy[1]); Host.Frame(); break;
+		case "pinch": Host.Pinch(xy[0]); break;
+		case "wait": Host.Wait(xy[0]); break;
+		default: Console.WriteLine("Unknown input " + girdi); break;
+	}
+	Goster(girdi);
+}
+
+static void Goster(string girdi)
+{
+	Console.WriteLine($"> {girdi}: level {Host.Level}");
+	var nesneler = Host.Objects.ToList();
+	Satir("shown", nesneler.Where(o => o.GetComponent<GUITexture>()?.enabled == true).Select(o => o.name));
+	Satir("cameras", nesneler.Where(o => o.GetComponent<Camera>()?.enabled == true).Select(o => o.name));
+	Satir("texts", nesneler.Select(o => (o.GetComponent<GUIText>() is GUIText g && g.enabled ? g.text : null) ?? (o.GetComponent<TextMesh>() is TextMesh t && o.renderer.enabled ? t.text : null))
+		.Zip(nesneler, (t, o) => string.IsNullOrEmpty(t) ? null : o.name + "=\"" + t.Replace("\n", " ") + "\"").Where(t => t != null));
+	Satir("sounds", Host.Sounds);
+	Satir("opened", Host.Urls);
+	Satir("saved", Host.Saved);
+	Satir("reported", Host.Reported);
+	if (Host.QuitAsked) Console.WriteLine("  the game asked to quit");
+	foreach (var liste in new[] { Host.Sounds, Host.Urls, Host.Saved, Host.Reported }) liste.Clear();
+}
+
+static void Satir(string ad, IEnumerable<string> ogeler)
+{
+	if (ogeler.Any()) Console.WriteLine("  " + ad + ": " + string.Join(", ", ogeler));
+}

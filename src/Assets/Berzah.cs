@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Berzah : MonoBehaviour {
+	
+	static public bool UyariIzni = false;
+}
