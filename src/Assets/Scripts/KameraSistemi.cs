@@ -1439,6 +1439,38 @@ public class KameraSistemi : MonoBehaviour {
 	
 	public virtual void KokpitGizle()
 	{
+		KokpitGenel.enabled = false;
+		Telsiz.enabled = false;
+		Kontak.enabled = false;
+		InisTakimi.enabled = false;
+		Notlar.enabled = false;
+		KabinBasinci.enabled = false;
+		this.OtoPist.enabled = false;
+		this.FlapKontrol.enabled = false;
+		this.SpoilerKontrol.enabled = false;
+		PowerKontrol.enabled = false;
+		Mode.enabled = false;
+		IsikLanding.enabled = false;
+		IsikTail.enabled = false;
+		IsikWings.enabled = false;
+		SolMotor.enabled = false;
+		SagMotor.enabled = false;
+		InisTakimiN.enabled = false;
+		InisTakimiR.enabled = false;
+		InisTakimiL.enabled = false;
+		this.MotorKontrol.enabled = false;
+		FLY.enabled = false;
+		RUN.enabled = false;
+		WALK.enabled = false;
+		IDLE.enabled = false;
+		FrenPedallari.enabled = false;
+		T_Pitch.enabled = false;
+		T_Roll.enabled = false;
+		UcusPuani.enabled = false;
+		IrtifaYazisi.enabled = false;
+		KnotYazisi.enabled = false;
+		ToplamBenzin.enabled = false;
+		SiyahArkaplan.enabled = false;
 	}
 	
 	public virtual void TumKameralariDurdur()
@@ -1497,10 +1529,38 @@ public class KameraSistemi : MonoBehaviour {
 	
 	public virtual void YakitGoster()
 	{
+		YakitArkaplan.enabled = true;
+		RFuelYazi.enabled = true;
+		LFuelYazi.enabled = true;
+		ROilYazi.enabled = true;
+		LOilYazi.enabled = true;
+		TotalFuelYazi.enabled = true;
+		RStatYazi.enabled = true;
+		LStatYazi.enabled = true;
+		HaritaArkaplan.enabled = false;
+		TakeOffYazi.enabled = false;
+		LandingYazi.enabled = false;
+		TotalDistanceYazi.enabled = false;
+		RemainingYazi.enabled = false;
+		TargetAltitudeYazi.enabled = false;
 	}
 	
 	public virtual void HaritaVEYakitiGizle()
 	{
+		HaritaArkaplan.enabled = false;
+		TakeOffYazi.enabled = false;
+		LandingYazi.enabled = false;
+		TotalDistanceYazi.enabled = false;
+		RemainingYazi.enabled = false;
+		TargetAltitudeYazi.enabled = false;
+		YakitArkaplan.enabled = false;
+		RFuelYazi.enabled = false;
+		LFuelYazi.enabled = false;
+		ROilYazi.enabled = false;
+		LOilYazi.enabled = false;
+		TotalFuelYazi.enabled = false;
+		RStatYazi.enabled = false;
+		LStatYazi.enabled = false;
 	}
 	public virtual void PedalleriAyarla()
 	{
