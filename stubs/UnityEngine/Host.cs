@@ -17,7 +17,7 @@ namespace UnityEngine
 		internal static readonly List<GameObject> scene = new List<GameObject>();
 		static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
 		static readonly List<Routine> routines = new List<Routine>();
-		static float time;
+		static double time;
 
 		public static readonly List<string> Sounds = new List<string>(), Urls = new List<string>(), Saved = new List<string>();
 		public static readonly List<string> Reported = new List<string>(), Log = new List<string>();
@@ -33,13 +33,14 @@ namespace UnityEngine
 		{
 			public MonoBehaviour owner;
 			public IEnumerator body;
-			public float until;
+			public double until;
 		}
 
 		// A new run on a device with a 1920x1200 screen.
 		public static void Reset()
 		{
 			Clear();
+			time = 0;
 			assets.Clear();
 			PlayerPrefs.values.Clear();
 			foreach (var list in new[] { Sounds, Urls, Saved, Reported, Log }) list.Clear();
@@ -134,7 +135,7 @@ namespace UnityEngine
 				if (script.enabled && !script.gameObject.destroyed) Call(script, "Update");
 			time += Time.deltaTime;
 			foreach (Routine routine in routines.ToList())
-				if (routines.Contains(routine) && time >= routine.until - 0.0001f) Advance(routine);
+				if (routines.Contains(routine) && time >= routine.until - 0.0001) Advance(routine);
 			Input.keysDown.Clear();
 			Input.touches.Clear();
 			Input.mouseDown = false;
