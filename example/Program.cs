@@ -30,14 +30,19 @@ static void Goster(string girdi)
 	var nesneler = Host.Objects.ToList();
 	Satir("shown", nesneler.Where(o => o.GetComponent<GUITexture>()?.enabled == true).Select(o => o.name));
 	Satir("cameras", nesneler.Where(o => o.GetComponent<Camera>()?.enabled == true).Select(o => o.name));
-	Satir("texts", nesneler.Select(o => (o.GetComponent<GUIText>() is GUIText g && g.enabled ? g.text : null) ?? (o.GetComponent<TextMesh>() is TextMesh t && o.renderer.enabled ? t.text : null))
-		.Zip(nesneler, (t, o) => string.IsNullOrEmpty(t) ? null : o.name + "=\"" + t.Replace("\n", " ") + "\"").Where(t => t != null));
+	Satir("texts", nesneler.Select(o => (o.name, yazi: Yazi(o))).Where(y => !string.IsNullOrEmpty(y.yazi)).Select(y => y.name + "=\"" + y.yazi.Replace("\n", " ") + "\""));
 	Satir("sounds", Host.Sounds);
 	Satir("opened", Host.Urls);
 	Satir("saved", Host.Saved);
 	Satir("reported", Host.Reported);
 	if (Host.QuitAsked) Console.WriteLine("  the game asked to quit");
 	foreach (var liste in new[] { Host.Sounds, Host.Urls, Host.Saved, Host.Reported }) liste.Clear();
+}
+
+static string Yazi(GameObject o)
+{
+	if (o.GetComponent<GUIText>() is GUIText g) return g.enabled ? g.text : null;
+	return o.GetComponent<TextMesh>() is TextMesh t && o.renderer.enabled ? t.text : null;
 }
 
 static void Satir(string ad, IEnumerable<string> ogeler)

@@ -11,7 +11,6 @@ public abstract class Oyun : IDisposable
 	{
 		Host.Reset();
 		AnaMenu.LogoGosterimi = true;
-		AnaMenu.CockpitModeSetting = "3d";
 		Isiklar.RudderValve = false;
 		Isiklar.ElevatorValve = false;
 		KameraKontrol.DokunmaKilidi = false;
