@@ -143,7 +143,6 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		public Collider collider;
-		public float distance;
 	}
 
 	public static class Physics
@@ -174,7 +173,6 @@ namespace UnityEngine
 				if (near > far) continue;
 				best = near;
 				hitInfo.collider = box;
-				hitInfo.distance = near;
 			}
 			return hitInfo.collider != null;
 		}

@@ -93,11 +93,12 @@ namespace UnityEngine
 			if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
 			{
 				Object asset;
-				if (!assets.TryGetValue(type.Name + ":" + name, out asset))
+				string key = type.Name + ":" + name;
+				if (!assets.TryGetValue(key, out asset))
 				{
 					asset = (Object)Activator.CreateInstance(type, true);
 					asset.name = name;
-					assets[type.Name + ":" + name] = asset;
+					assets[key] = asset;
 				}
 				return asset;
 			}
