@@ -14,8 +14,12 @@ foreach (string girdi in args)
 	float[] xy = p[1].Split(',').Select(v => float.TryParse(v, NumberStyles.Float, sayi, out float f) ? f : 0).ToArray();
 	switch (p[0])
 	{
-		case "tap": if (p[1].Contains(',')) Host.Tap(xy[0], xy[1]); else Host.Tap(p[1]); break;
-		case "key": Host.Key(Enum.Parse<KeyCode>(p[1])); break;
+		case "tap":
+			if (p[1].Contains(',')) Host.Tap(xy[0], xy[1]);
+			else if (Host.Find(p[1]) == null) Console.WriteLine("No object " + p[1] + " in level " + Host.Level);
+			else Host.Tap(p[1]);
+			break;
+		case "key": if (Enum.TryParse(p[1], out KeyCode tus)) Host.Key(tus); else Console.WriteLine("Unknown key " + p[1]); break;
 		case "tilt": Host.Tilt(xy[0], xy[1]); Host.Frame(); break;
 		case "pinch": Host.Pinch(xy[0]); break;
 		case "wait": Host.Wait(xy[0]); break;
@@ -28,8 +32,8 @@ static void Goster(string girdi)
 {
 	Console.WriteLine($"> {girdi}: level {Host.Level}");
 	var nesneler = Host.Objects.ToList();
-	Satir("shown", nesneler.Where(o => o.GetComponent<GUITexture>()?.enabled == true).Select(o => o.name));
-	Satir("cameras", nesneler.Where(o => o.GetComponent<Camera>()?.enabled == true).Select(o => o.name));
+	Satir("shown", nesneler.Select(o => o.GetComponent<GUITexture>()).Where(g => g?.enabled == true).Select(g => g.texture == null ? g.name : g.name + " (" + g.texture.name + ")"));
+	Satir("cameras", nesneler.Select(o => o.GetComponent<Camera>()).Where(c => c?.enabled == true).Select(c => c.name + " (" + c.fieldOfView.ToString(CultureInfo.InvariantCulture) + ")"));
 	Satir("texts", nesneler.Select(o => (o.name, yazi: Yazi(o))).Where(y => !string.IsNullOrEmpty(y.yazi)).Select(y => y.name + "=\"" + y.yazi.Replace("\n", " ") + "\""));
 	Satir("sounds", Host.Sounds);
 	Satir("opened", Host.Urls);

@@ -28,13 +28,15 @@ public static class Sahneler
 		Host.Begin();
 		if (seviye == 0)
 			foreach (string n in new[] { "Bn_FLY", "Bn_THEME", "Bn_OPTIONS", "Bn_EXIT" }) Host.Find(n).GetComponent<GUITexture>().enabled = true;
+		if (seviye == 2) Host.Find("SayfaBck").GetComponent<GUITexture>().enabled = true;
 	}
 
 	static void Ucus(string tip, int sahne)
 	{
 		Host.Add<Rigidbody>("UcakModel");
 		Host.Add<Ucak>("UcakModel", u => u.UcakModeliAdi = tip);
-		Host.Add<KameraSistemi>("KameraButonu", k => k.ButonKimligi = "KameraButonu");
+		Host.Make("Dc10Motor").renderer.enabled = false;
+		Host.Add<KameraSistemi>("KameraButonu", k => { k.ButonKimligi = "KameraButonu"; k.TERRAIN_ADEDI = 7; });
 		for (int i = 1; i <= 8; i++)
 		{
 			string k = "Kamera" + i;
@@ -49,6 +51,8 @@ public static class Sahneler
 		Host.Add<KameraKontrol>("KameraKontrol");
 		Host.Add<GameOverSys>("GameOverExit", g => { g.NesneKimligi = "GameOverExit"; g.TebrikDialog = true; g.SahneNumarasi = sahne; });
 		Host.Add<GameCenterSys>("GameOverExit");
+		Host.Add<GameOverSys>("GameOverDialogExit", g => { g.NesneKimligi = "GameOverExit"; g.GameOverDialog = true; g.SahneNumarasi = sahne; });
+		Host.Add<GameCenterSys>("GameOverDialogExit");
 		Host.Add<KayitDurdurucu>("KayitDurdurucuNesne");
 		Host.Add<GameOverSys>("KayitGostergesi", g => g.EveryKayitGostergeKirmizi = true);
 	}

@@ -35,10 +35,7 @@ public class GameOverTests : Oyun
 	public void TheGameOverDialogCountsAFailureAndEndsAtTheMenu()
 	{
 		Ucus();
-		var cikis = Bul<GameOverSys>("GameOverExit");
-		cikis.TebrikDialog = false;
-		cikis.GameOverDialog = true;
-		Host.Tap("GameOverExit");
+		Host.Tap("GameOverDialogExit");
 		Assert.Equal(0, Host.Level);
 		Assert.Equal(1, PlayerPrefs.GetInt("F787_BasarisizUcus"));
 		Assert.Equal(new[] { "F787_BasarisizUcus 1" }, Host.Reported);

@@ -131,7 +131,6 @@ public class KameraTests : Oyun
 	public void TheTerrainHidesAbove2000AndShowsAgainBelow()
 	{
 		Ucus();
-		Bul<KameraSistemi>("KameraButonu").TERRAIN_ADEDI = 7;
 		Havada(2100, 100);
 		Host.Frame();
 		Host.Frame();

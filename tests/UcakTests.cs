@@ -31,6 +31,7 @@ public class UcakTests : Oyun
 		Assert.Null(Host.Find("Kar"));
 		Assert.NotNull(Host.Find("BinaDetaylari"));
 		Assert.Equal(0, Ucak.SorunNumarasi);
+		Assert.False(Bul<Renderer>("Dc10Motor").enabled);
 	}
 
 	[Theory]
