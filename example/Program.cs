@@ -12,19 +12,20 @@ foreach (string girdi in args)
 {
 	string[] p = (girdi + ":").Split(':', 3);
 	float[] xy = p[1].Split(',').Select(v => float.TryParse(v, NumberStyles.Float, sayi, out float f) ? f : 0).ToArray();
-	switch (p[0])
+	// A name no object of the level has, or no key has, is said in one line.
+	try
 	{
-		case "tap":
-			if (p[1].Contains(',')) Host.Tap(xy[0], xy[1]);
-			else if (Host.Find(p[1]) == null) Console.WriteLine("No object " + p[1] + " in level " + Host.Level);
-			else Host.Tap(p[1]);
-			break;
-		case "key": if (Enum.TryParse(p[1], out KeyCode tus)) Host.Key(tus); else Console.WriteLine("Unknown key " + p[1]); break;
-		case "tilt": Host.Tilt(xy[0], xy[1]); Host.Frame(); break;
-		case "pinch": Host.Pinch(xy[0]); break;
-		case "wait": Host.Wait(xy[0]); break;
-		default: Console.WriteLine("Unknown input " + girdi); break;
+		switch (p[0])
+		{
+			case "tap": if (p[1].Contains(',')) Host.Tap(xy[0], xy[1]); else Host.Tap(p[1]); break;
+			case "key": Host.Key(Enum.Parse<KeyCode>(p[1])); break;
+			case "tilt": Host.Tilt(xy[0], xy[1]); Host.Frame(); break;
+			case "pinch": Host.Pinch(xy[0]); break;
+			case "wait": Host.Wait(xy[0]); break;
+			default: Console.WriteLine("Unknown input " + girdi); break;
+		}
 	}
+	catch (ArgumentException e) { Console.WriteLine(e.Message); }
 	Goster(girdi);
 }
 
