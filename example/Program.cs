@@ -11,7 +11,7 @@ if (args.Length == 0) args = new[] { "wait:6.5" };
 foreach (string girdi in args)
 {
 	string[] p = (girdi + ":").Split(':', 3);
-	float[] xy = p[1].Split(',').Select(v => float.TryParse(v, NumberStyles.Float, sayi, out float f) ? f : 0).ToArray();
+	float[] xy = (p[1] + ",").Split(',').Select(v => float.TryParse(v, NumberStyles.Float, sayi, out float f) ? f : 0).ToArray();
 	// A name no object of the level has, or no key has, is said in one line.
 	try
 	{

@@ -197,6 +197,12 @@ public class UcakTests : Oyun
 		Host.Tilt(0, 0);
 		Host.Frame();
 		Assert.Equal(0f, govde.transform.rotation.z, 5);
+		Host.Tilt(-0.5f, 0);
+		Host.Wait(3);
+		Assert.Equal(30f, govde.transform.eulerAngles.z, 0);
+		Host.Tilt(0.5f, 0);
+		Host.Frame();
+		Assert.True(govde.transform.eulerAngles.z < 30);
 
 		Havada(0, 10);
 		Host.Tilt(0.5f, 0);

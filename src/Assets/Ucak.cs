@@ -880,7 +880,7 @@ public class Ucak : MonoBehaviour
 								GY_Ucak3d.transform.localEulerAngles = ucak3d;
 							}
 						}
-						if(transform.rotation.z < 0.005f || transform.rotation.z > -0.005f){
+						if(transform.rotation.z < 0.005f && transform.rotation.z > -0.005f){
 							Vector3 pistSifir = GY_PistSabitleyici.transform.localEulerAngles;
 							pistSifir.x = 0;
 							GY_PistSabitleyici.transform.localEulerAngles = pistSifir;
@@ -959,7 +959,7 @@ public class Ucak : MonoBehaviour
 			}
 			if(Input.acceleration.x < -0.1f){
 				if(OtomatikPilot == false){
-					if(transform.rotation.z < 30 || transform.rotation.z > 330){
+					if(transform.eulerAngles.z < 30 || transform.eulerAngles.z > 180){
 						if(Irtifa > 1){
 							if(Isiklar.RudderValve == true){
 								if(SagHidrolikYagSeviyesi > 0 || SolHidrolikYagSeviyesi > 0){
@@ -997,7 +997,7 @@ public class Ucak : MonoBehaviour
 
 			if(Input.acceleration.x > 0.1f){
 				if(OtomatikPilot == false){
-					if(transform.rotation.z < 30 || transform.rotation.z > 330){
+					if(transform.eulerAngles.z < 180 || transform.eulerAngles.z > 330){
 						if(Irtifa > 1){
 							if(Isiklar.RudderValve == true){
 								if(SagHidrolikYagSeviyesi > 0 || SolHidrolikYagSeviyesi > 0){
@@ -1248,6 +1248,10 @@ public class Ucak : MonoBehaviour
 						SolBenzin += 1;
 						break;
 				}
+				if(SagBenzin < 0){
+					SolBenzin += SagBenzin;
+					SagBenzin = 0;
+				}
 				if(Irtifa < 80){
 					if(InisTakimlari != "Down"){
 						if(GetComponent<AudioSource>().isPlaying == false){
@@ -1401,6 +1405,10 @@ public class Ucak : MonoBehaviour
 						SagMotor = true;
 						SagBenzin += 100;
 						break;
+				}
+				if(SolBenzin < 0){
+					SagBenzin += SolBenzin;
+					SolBenzin = 0;
 				}
 
 				if(Irtifa < 80){

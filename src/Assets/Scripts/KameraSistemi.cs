@@ -1282,10 +1282,10 @@ public class KameraSistemi : MonoBehaviour {
 				
 				//************************ Kokpit 8 -> Start ************************
 				
-				Ucak.KokpitModu = "2D";
-				
 				if(Ucak.Irtifa > 30 && this.transform.position.z > -1644)
 				{
+					Ucak.KokpitModu = "2D";
+					
 					KameraDialogGizle();
 					KokpitGizle();
 					TumKameralariDurdur();
