@@ -16,23 +16,20 @@ public class GameOverSys : MonoBehaviour {
 	}
 	
 	public virtual void Start() {
-		bool dogru = true;
-		if (EveryKayitGostergeKirmizi == dogru && AnaMenu.VideoKaydet != "Evet") {
+		if (EveryKayitGostergeKirmizi == true && AnaMenu.VideoKaydet != "Evet") {
 			Destroy(gameObject);
 		}
 	}
 	
 	public virtual IEnumerator OnMouseDown() {
-		bool dogru = true;
-		var kimlik = NesneKimligi;
-		switch (kimlik) {
+		switch (NesneKimligi) {
 			case "GameOverExit": {
 				if (AnaMenu.VideoKaydet == "Evet") {
 					KayitDurdurucuNesne.SendMessage("Durdur");
 					KayitDurdurucuNesne.SendMessage("Paylas");
 				}
 				Time.timeScale = 1;
-				if (TebrikDialog == dogru) {
+				if (TebrikDialog == true) {
 					BolumBitirmeKaydiYap();
 					yield return new WaitForSeconds(0.1f);
 					if (AnaMenu.GameCentereBaglan == "Evet") {
@@ -48,7 +45,7 @@ public class GameOverSys : MonoBehaviour {
 						Application.LoadLevel (0);
 					}
 				}
-				if (GameOverDialog == dogru) {
+				if (GameOverDialog == true) {
 					if (AnaMenu.GameCentereBaglan == "Evet") {
 						this.enabled = false;
 						BasarisizUcus();
@@ -66,88 +63,86 @@ public class GameOverSys : MonoBehaviour {
 	}
 	
 	public void BolumBitirmeKaydiYap() {
-		int sahne = SahneNumarasi;
-		if (sahne == 1) {
+		if (SahneNumarasi == 1) {
 			PlayerPrefs.SetString("CM_787_1", "Evet");
 		}
-		else if (sahne == 2) {
+		else if (SahneNumarasi == 2) {
 			PlayerPrefs.SetString("CM_787_2", "Evet");
 		}
-		else if (sahne == 3) {
+		else if (SahneNumarasi == 3) {
 			PlayerPrefs.SetString("CM_787_3", "Evet");
 		}
-		else if (sahne == 4) {
+		else if (SahneNumarasi == 4) {
 			PlayerPrefs.SetString("CM_787_4", "Evet");
 		}
-		else if (sahne == 5) {
+		else if (SahneNumarasi == 5) {
 			PlayerPrefs.SetString("CM_787_5", "Evet");
 		}
-		else if (sahne == 6) {
+		else if (SahneNumarasi == 6) {
 			PlayerPrefs.SetString("CM_MD11_1", "Evet");
 		}
-		else if (sahne == 7) {
+		else if (SahneNumarasi == 7) {
 			PlayerPrefs.SetString("CM_MD11_2", "Evet");
 		}
-		else if (sahne == 8) {
+		else if (SahneNumarasi == 8) {
 			PlayerPrefs.SetString("CM_737_1", "Evet");
 		}
-		else if (sahne == 9) {
+		else if (SahneNumarasi == 9) {
 			PlayerPrefs.SetString("CM_737_2", "Evet");
 		}
-		else if (sahne == 10) {
+		else if (SahneNumarasi == 10) {
 			PlayerPrefs.SetString("CM_737_3", "Evet");
 		}
-		else if (sahne == 11) {
+		else if (SahneNumarasi == 11) {
 			PlayerPrefs.SetString("CM_737_4", "Evet");
 		}
-		else if (sahne == 12) {
+		else if (SahneNumarasi == 12) {
 			PlayerPrefs.SetString("CM_737_5", "Evet");
 		}
-		else if (sahne == 13) {
+		else if (SahneNumarasi == 13) {
 			PlayerPrefs.SetString("CM_A400M_1", "Evet");
 		}
-		else if (sahne == 14) {
+		else if (SahneNumarasi == 14) {
 			PlayerPrefs.SetString("CM_747_1", "Evet");
 		}
-		else if (sahne == 15) {
+		else if (SahneNumarasi == 15) {
 			PlayerPrefs.SetString("CM_380_1", "Evet");
 		}
-		else if (sahne == 16) {
+		else if (SahneNumarasi == 16) {
 			PlayerPrefs.SetString("CM_F16_1", "Evet");
 		}
-		else if (sahne == 17) {
+		else if (SahneNumarasi == 17) {
 			PlayerPrefs.SetString("CM_F16_2", "Evet");
 		}
-		else if (sahne == 18) {
+		else if (SahneNumarasi == 18) {
 			PlayerPrefs.SetString("CM_A400M_2", "Evet");
 		}
-		else if (sahne == 19) {
+		else if (SahneNumarasi == 19) {
 			PlayerPrefs.SetString("CM_747_2", "Evet");
 		}
-		else if (sahne == 20) {
+		else if (SahneNumarasi == 20) {
 			PlayerPrefs.SetString("CM_380_2", "Evet");
 		}
-		else if (sahne == 21) {
+		else if (SahneNumarasi == 21) {
 			PlayerPrefs.SetString("CM_747_3", "Evet");
 		}
-		else if (sahne == 22) {
+		else if (SahneNumarasi == 22) {
 			PlayerPrefs.SetString("CM_380_3", "Evet");
 		}
-		else if (sahne == 23) {
+		else if (SahneNumarasi == 23) {
 			PlayerPrefs.SetString("CM_CRJ_1", "Evet");
 		}
-		else if (sahne == 24) {
+		else if (SahneNumarasi == 24) {
 			PlayerPrefs.SetString("CM_CRJ_2", "Evet");
 		}
-		else if (sahne == 99) {
+		else if (SahneNumarasi == 99) {
 			PlayerPrefs.SetString("CM_Helikopter_1", "Evet");
 		}
 	}
 
 	public void SkorKaydet() {
 		if (AnaMenu.GameCentereBaglan == "Evet") {
-			int IcindekiPuanlar = default(int);
-			IcindekiPuanlar = PlayerPrefs.GetInt("F787_UcusPuani", 0);
+			int IcindekiPuanlar = PlayerPrefs.GetInt("F787_UcusPuani", 0);
 			IcindekiPuanlar += Ucak.FlightPoint;
 			PlayerPrefs.SetInt("F787_UcusPuani", IcindekiPuanlar);
 			SendMessage("ToplamUcusPuani");
@@ -156,8 +151,7 @@ public class GameOverSys : MonoBehaviour {
 
 	public void BasariliUcus() {
 		if (AnaMenu.GameCentereBaglan == "Evet") {
-			int IcindekiBasarili = default(int);
-			IcindekiBasarili = PlayerPrefs.GetInt("F787_BasariliUcus", 0);
+			int IcindekiBasarili = PlayerPrefs.GetInt("F787_BasariliUcus", 0);
 			IcindekiBasarili = IcindekiBasarili + 1;
 			PlayerPrefs.SetInt("F787_BasariliUcus", IcindekiBasarili);
 			SendMessage("ToplamBasariliUcus");
@@ -166,8 +160,7 @@ public class GameOverSys : MonoBehaviour {
 
 	public void BasarisizUcus() {
 		if (AnaMenu.GameCentereBaglan == "Evet") {
-			int IcindekiBasarisiz = default(int);
-			IcindekiBasarisiz = PlayerPrefs.GetInt("F787_BasarisizUcus", 0);
+			int IcindekiBasarisiz = PlayerPrefs.GetInt("F787_BasarisizUcus", 0);
 			IcindekiBasarisiz = IcindekiBasarisiz + 1;
 			PlayerPrefs.SetInt("F787_BasarisizUcus", IcindekiBasarisiz);
 			SendMessage("ToplamBasarisizUcus");

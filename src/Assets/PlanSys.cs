@@ -17,11 +17,9 @@ public class PlanSys : MonoBehaviour {
 	}
 	
 	public virtual void OnMouseDown () {
-		bool dogru = true;
-		var kimlik = NesneKimligi;
-		switch (kimlik) {
+		switch (NesneKimligi) {
 			case "NotlarIcon": {
-				if (Ucak.AcikDialog == false && Ucak.OyunOyna == dogru && Time.timeScale == 1) {
+				if (Ucak.AcikDialog == false && Ucak.OyunOyna == true && Time.timeScale == 1) {
 					if (AnaMenu.WLanguage == "Turkce") {
 						NotTR.enabled = true;
 						NotExit.enabled = true;
@@ -45,14 +43,12 @@ public class PlanSys : MonoBehaviour {
 	}
 
 	public virtual void Update () {
-		bool dogru = true;
-		if (is3d == dogru && KameraKontrol.DokunmaKilidi == false) {
+		if (is3d == true && KameraKontrol.DokunmaKilidi == false) {
 			if (Ucak.KokpitModu == "3D") {
 				Ray isin = Kamera.ScreenPointToRay(Input.mousePosition);
 				if (Physics.Raycast(isin, out hit)) {
 					if (Input.GetMouseButtonDown(0)) {
-						var carpilanAd = hit.collider.name;
-						switch (carpilanAd) {
+						switch (hit.collider.name) {
 							case "UcusNotlari3d": {
 								if (AnaMenu.WLanguage == "Turkce") {
 									NotTR.enabled = true;

@@ -24,8 +24,7 @@ public class SahneSecimi : MonoBehaviour {
 	}
 	
 	public virtual IEnumerator OnMouseDown () {
-		var kimlik = NesneKimligi;
-		switch (kimlik) {
+		switch (NesneKimligi) {
 			case "Seviye5": {
 				if (Sayfa == 1) {
 				}else {

@@ -261,9 +261,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 
 	public virtual IEnumerator OnMouseDown()
 	{
-		bool acik = true;
-		string secim = NesneKimligi;
-		if (secim == "YOK")
+		if (NesneKimligi == "YOK")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -275,31 +273,31 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_A380.enabled = false;
 			Menu2_Crj1000.enabled = false;
 		}
-		else if (secim == "Flight")
+		else if (NesneKimligi == "Flight")
 			UnityEngine.Application.LoadLevel(2);
-		else if (secim == "Theme2")
+		else if (NesneKimligi == "Theme2")
 		{
 			UnityEngine.Application.LoadLevel(4);
 			yield return new UnityEngine.WaitForSeconds(2f);
 			KopyaUyari.enabled = true;
 		}
-		else if (secim == "Theme6")
+		else if (NesneKimligi == "Theme6")
 		{
 			UnityEngine.Application.LoadLevel(5);
 			yield return new UnityEngine.WaitForSeconds(2f);
 			KopyaUyari.enabled = true;
 		}
-		else if (secim == "Options")
+		else if (NesneKimligi == "Options")
 		{
 			UnityEngine.Application.LoadLevel(1);
 			yield return new UnityEngine.WaitForSeconds(2f);
 			KopyaUyari.enabled = true;
 		}
-		else if (secim == "AboutDlg")
+		else if (NesneKimligi == "AboutDlg")
 		{
 			AboutDlg.enabled = false;
 		}
-		else if (secim == "AnaMenuThemeBn")
+		else if (NesneKimligi == "AnaMenuThemeBn")
 		{
 			TemaMenuGUI.enabled = true;
 			Menu2_787.enabled = true;
@@ -311,7 +309,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_A380.enabled = true;
 			Menu2_Crj1000.enabled = true;
 		}
-		else if (secim == "BnAbout")
+		else if (NesneKimligi == "BnAbout")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -322,19 +320,19 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_747.enabled = false;
 			Menu2_A380.enabled = false;
 			Menu2_Crj1000.enabled = false;
-			if (AboutDlg.enabled == acik)
+			if (AboutDlg.enabled == true)
 				AboutDlg.enabled = false;
 			else
 				AboutDlg.enabled = true;
 		}
-		else if (secim == "BnHelp")
+		else if (NesneKimligi == "BnHelp")
 		{
 			if (WLanguage == "Turkce")
 				UnityEngine.Application.OpenURL("http://www.flightsim.example/tr/flight-787-advanced/");
 			else
 				UnityEngine.Application.OpenURL("http://www.flightsim.example/en/flight-787-advanced/");
 		}
-		else if (secim == "BnYouTube")
+		else if (NesneKimligi == "BnYouTube")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -347,7 +345,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_Crj1000.enabled = false;
 			UnityEngine.Application.OpenURL("https://www.youtube.com/channel/EXAMPLE_CHANNEL_ID");
 		}
-		else if (secim == "BnBus")
+		else if (NesneKimligi == "BnBus")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -360,7 +358,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_Crj1000.enabled = false;
 			UnityEngine.Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.bussimulatorlite");
 		}
-		else if (secim == "BnFB")
+		else if (NesneKimligi == "BnFB")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -373,7 +371,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_Crj1000.enabled = false;
 			UnityEngine.Application.OpenURL("https://www.facebook.com/exampleflightpage");
 		}
-		else if (secim == "BnMore")
+		else if (NesneKimligi == "BnMore")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -386,7 +384,7 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_Crj1000.enabled = false;
 			UnityEngine.Application.OpenURL("https://play.google.com/store/apps/dev?id=EXAMPLE_DEVELOPER_ID");
 		}
-		else if (secim == "BnEvery")
+		else if (NesneKimligi == "BnEvery")
 		{
 			TemaMenuGUI.enabled = false;
 			Menu2_787.enabled = false;
@@ -399,15 +397,15 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_Crj1000.enabled = false;
 			UnityEngine.Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.itslite");
 		}
-		else if (secim == "LoaderOyunu")
+		else if (NesneKimligi == "LoaderOyunu")
 		{
 			UnityEngine.Application.LoadLevel(9);
 		}
-		else if (secim == "HelikopterOyunu")
+		else if (NesneKimligi == "HelikopterOyunu")
 		{
 			UnityEngine.Application.LoadLevel(8);
 		}
-		else if (secim == "Exit")
+		else if (NesneKimligi == "Exit")
 		{
 			Bn_FLY.enabled = false;
 			Bn_THEME.enabled = false;
@@ -426,11 +424,11 @@ public class AnaMenu : UnityEngine.MonoBehaviour
 			Menu2_A380.enabled = false;
 			Menu2_Crj1000.enabled = false;
 		}
-		else if (secim == "ExitYes")
+		else if (NesneKimligi == "ExitYes")
 		{
 			UnityEngine.Application.Quit();
 		}
-		else if (secim == "ExitNo")
+		else if (NesneKimligi == "ExitNo")
 		{
 			Bn_FLY.enabled = true;
 			Bn_THEME.enabled = true;

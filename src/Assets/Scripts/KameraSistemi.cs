@@ -222,9 +222,8 @@ public class KameraSistemi : MonoBehaviour {
 		//************************ Kokpit 1 -> Start ************************
 		if(ButonKimligi == "Kamera7")
 		{
-			string PilotPozisyonu = AnaMenu.PilotPozisyonu;
 			
-			if(PilotPozisyonu == "Left")
+			if(AnaMenu.PilotPozisyonu == "Left")
 			{
 				if(AnaMenu.UcakTipi == "UcakA400M")
 				{
@@ -286,7 +285,7 @@ public class KameraSistemi : MonoBehaviour {
 				
 				
 			}
-			else if(PilotPozisyonu == "Right")
+			else if(AnaMenu.PilotPozisyonu == "Right")
 			{
 				if(AnaMenu.UcakTipi == "UcakA400M")
 				{
@@ -347,7 +346,7 @@ public class KameraSistemi : MonoBehaviour {
 				}
 				
 			}
-			else if(PilotPozisyonu == "Center")
+			else if(AnaMenu.PilotPozisyonu == "Center")
 			{
 				if(AnaMenu.UcakTipi == "UcakA400M")
 				{
@@ -1007,9 +1006,8 @@ public class KameraSistemi : MonoBehaviour {
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.z = 0; Kamera_OnGorunum.transform.localEulerAngles = aci;
 				// ************************************ //
 				
-				string PilotPozisyonu = AnaMenu.PilotPozisyonu;
 				
-				if(PilotPozisyonu == "Left")
+				if(AnaMenu.PilotPozisyonu == "Left")
 				{
 					if(AnaMenu.UcakTipi == "UcakA400M")
 					{
@@ -1069,7 +1067,7 @@ public class KameraSistemi : MonoBehaviour {
 						aci = Kamera_OnGorunum.transform.localEulerAngles; aci.x = 20; Kamera_OnGorunum.transform.localEulerAngles = aci;
 					}
 				}
-				else if(PilotPozisyonu == "Right")
+				else if(AnaMenu.PilotPozisyonu == "Right")
 				{
 					if(AnaMenu.UcakTipi == "UcakA400M")
 					{
@@ -1129,7 +1127,7 @@ public class KameraSistemi : MonoBehaviour {
 						aci = Kamera_OnGorunum.transform.localEulerAngles; aci.x = 20; Kamera_OnGorunum.transform.localEulerAngles = aci;
 					}
 				}
-				else if(PilotPozisyonu == "Center")
+				else if(AnaMenu.PilotPozisyonu == "Center")
 				{
 					if(AnaMenu.UcakTipi == "UcakA400M")
 					{
@@ -1399,7 +1397,6 @@ public class KameraSistemi : MonoBehaviour {
 	
 	public virtual void KokpitGoster()
 	{
-		bool PowerStatus = true;
 		KokpitGenel.enabled = true;
 		Telsiz.enabled = true;
 		Kontak.enabled = true;
@@ -1428,7 +1425,7 @@ public class KameraSistemi : MonoBehaviour {
 		T_Pitch.enabled = true;
 		T_Roll.enabled = true;
 		
-		if(Ucak.PowerStatus == PowerStatus)
+		if(Ucak.PowerStatus == true)
 		{
 			UcusPuani.enabled = true;
 			IrtifaYazisi.enabled = true;
@@ -1572,9 +1569,8 @@ public class KameraSistemi : MonoBehaviour {
 	// *********************** Pinch Zommim ************************ //
 	public virtual void PinchZoom()
 	{
-		bool Secildi = true;
 		if(Input.touchCount == 2)
-		if(Kamera_Genel.enabled == Secildi || Kamera_InisTakimlari.enabled == Secildi || Kamera_InisTakimlari2.enabled == Secildi)
+		if(Kamera_Genel.enabled == true || Kamera_InisTakimlari.enabled == true || Kamera_InisTakimlari2.enabled == true)
 		{
 			Touch touchZero = Input.GetTouch(0);    // Ýlk parmak
 			Touch touchOne = Input.GetTouch(1);    // Ýkinci parmak
@@ -1593,7 +1589,7 @@ public class KameraSistemi : MonoBehaviour {
 			var deltaMagnitudeDiff = prevTouchDeltaMag - touchDeltaMag;
 			
 			
-			if(Kamera_Genel.enabled == Secildi)
+			if(Kamera_Genel.enabled == true)
 			{
 				
 				// Eðer kamerayla görüþ alanýný deðiþtiriyorsak 
@@ -1602,12 +1598,12 @@ public class KameraSistemi : MonoBehaviour {
 				Kamera_Genel.fieldOfView = Mathf.Clamp(Kamera_Genel.fieldOfView, ZoomMin, ZoomMax);
 				
 			}
-			else if(Kamera_InisTakimlari.enabled == Secildi)
+			else if(Kamera_InisTakimlari.enabled == true)
 			{
 				Kamera_InisTakimlari.fieldOfView += deltaMagnitudeDiff * perspectiveZoomSpeed;
 				Kamera_InisTakimlari.fieldOfView = Mathf.Clamp(Kamera_InisTakimlari.fieldOfView, 80, 120);
 			}
-			else if(Kamera_InisTakimlari2.enabled == Secildi)
+			else if(Kamera_InisTakimlari2.enabled == true)
 			{
 				Kamera_InisTakimlari2.fieldOfView += deltaMagnitudeDiff * perspectiveZoomSpeed;
 				Kamera_InisTakimlari2.fieldOfView = Mathf.Clamp(Kamera_InisTakimlari2.fieldOfView, 40, 100);
