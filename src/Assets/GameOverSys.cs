@@ -171,88 +171,88 @@ public class GameOverSys : MonoBehaviour {
 		if (AnaMenu.GameCentereBaglan == "Evet") {
 			/*Level1,2,3,4,5*/
 			if (SahneNumarasi == 1 || SahneNumarasi == 2 || SahneNumarasi == 3 || SahneNumarasi == 4 || SahneNumarasi == 5) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_787_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_787_2","Hayir");
-				string MavOzelLvl3 = PlayerPrefs.GetString("CM_787_3","Hayir");
-				string MavOzelLvl4 = PlayerPrefs.GetString("CM_787_4","Hayir");
-				string MavOzelLvl5 = PlayerPrefs.GetString("CM_787_5","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet" && MavOzelLvl4 == "Evet" && MavOzelLvl5 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_787_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_787_2","Hayir");
+				string Bolum3Bitti = PlayerPrefs.GetString("CM_787_3","Hayir");
+				string Bolum4Bitti = PlayerPrefs.GetString("CM_787_4","Hayir");
+				string Bolum5Bitti = PlayerPrefs.GetString("CM_787_5","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet" && Bolum3Bitti == "Evet" && Bolum4Bitti == "Evet" && Bolum5Bitti == "Evet") {
 					SendMessage("B787_KilidiAc");
 				}
 			}
 			
 			/*Level6,7*/
 			if (SahneNumarasi == 6 || SahneNumarasi == 7) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_MD11_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_MD11_2","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_MD11_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_MD11_2","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet") {
 					SendMessage("MD11_KilidiAc");
 				}
 			}
 			
 			/*Level8,9,10,11,12*/
 			if (SahneNumarasi == 8 || SahneNumarasi == 9 || SahneNumarasi == 10 || SahneNumarasi == 11 || SahneNumarasi == 12) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_737_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_737_2","Hayir");
-				string MavOzelLvl3 = PlayerPrefs.GetString("CM_737_3","Hayir");
-				string MavOzelLvl4 = PlayerPrefs.GetString("CM_737_4","Hayir");
-				string MavOzelLvl5 = PlayerPrefs.GetString("CM_737_5","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet" && MavOzelLvl4 == "Evet" && MavOzelLvl5 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_737_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_737_2","Hayir");
+				string Bolum3Bitti = PlayerPrefs.GetString("CM_737_3","Hayir");
+				string Bolum4Bitti = PlayerPrefs.GetString("CM_737_4","Hayir");
+				string Bolum5Bitti = PlayerPrefs.GetString("CM_737_5","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet" && Bolum3Bitti == "Evet" && Bolum4Bitti == "Evet" && Bolum5Bitti == "Evet") {
 					SendMessage("B737_KilidiAc");
 				}
 			}
 			
 			/*Level13,18*/
 			if (SahneNumarasi == 13 || SahneNumarasi == 18) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_A400M_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_A400M_2","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_A400M_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_A400M_2","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet") {
 					SendMessage("A400M_KilidiAc");
 				}
 			}
 			
 			/*Level15,20,22*/
 			if (SahneNumarasi == 15 || SahneNumarasi == 20 || SahneNumarasi == 22) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_380_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_380_2","Hayir");
-				string MavOzelLvl3 = PlayerPrefs.GetString("CM_380_3","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_380_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_380_2","Hayir");
+				string Bolum3Bitti = PlayerPrefs.GetString("CM_380_3","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet" && Bolum3Bitti == "Evet") {
 					SendMessage("A380_KilidiAc");
 				}
 			}
 				
 			/*Level14,19,21*/
 			if (SahneNumarasi == 14 || SahneNumarasi == 19 || SahneNumarasi == 21) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_747_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_747_2","Hayir");
-				string MavOzelLvl3 = PlayerPrefs.GetString("CM_747_3","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet" && MavOzelLvl3 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_747_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_747_2","Hayir");
+				string Bolum3Bitti = PlayerPrefs.GetString("CM_747_3","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet" && Bolum3Bitti == "Evet") {
 					SendMessage("B747_KilidiAc");
 				}
 			}
 			
 			/*Level16,17*/
 			if (SahneNumarasi == 16 || SahneNumarasi == 17) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_F16_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_F16_2","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_F16_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_F16_2","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet") {
 					SendMessage("F16_KilidiAc");
 				}
 			}
 			
 			/*Level23,24*/
 			if (SahneNumarasi == 23 || SahneNumarasi == 24) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_CRJ_1","Hayir");
-				string MavOzelLvl2 = PlayerPrefs.GetString("CM_CRJ_2","Hayir");
-				if (MavOzelLvl1 == "Evet" && MavOzelLvl2 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_CRJ_1","Hayir");
+				string Bolum2Bitti = PlayerPrefs.GetString("CM_CRJ_2","Hayir");
+				if (Bolum1Bitti == "Evet" && Bolum2Bitti == "Evet") {
 					SendMessage("CRJ_KilidiAc");
 				}
 			}
 			
 			/*Level99*/
 			if (SahneNumarasi == 99) {
-				string MavOzelLvl1 = PlayerPrefs.GetString("CM_Helikopter_1","Hayir");
-				if (MavOzelLvl1 == "Evet") {
+				string Bolum1Bitti = PlayerPrefs.GetString("CM_Helikopter_1","Hayir");
+				if (Bolum1Bitti == "Evet") {
 					SendMessage("Helikopter_KilidiAc");
 				}
 			}
