@@ -344,8 +344,8 @@ public class Ucak : MonoBehaviour
 			SolBenzin = 3500;
 			SagBenzin = 3500;
 		}else{
-			SolBenzin = (int)Mathf.Round(Random.Range(1000,1500));
-			SagBenzin = (int)Mathf.Round(Random.Range(1000,1500));
+			SolBenzin = Random.Range(1000,1500);
+			SagBenzin = Random.Range(1000,1500);
 		}
 		WayPointNo = 0;
 		FlightPoint = 0;
@@ -370,8 +370,8 @@ public class Ucak : MonoBehaviour
 		KaldirmaKuvveti = 0;
 		Dumen = "Sabit";
 
-		SolHidrolikYagSeviyesi = Mathf.Round(Random.Range(80,101));
-		SagHidrolikYagSeviyesi = Mathf.Round(Random.Range(80,101));
+		SolHidrolikYagSeviyesi = Random.Range(80,101);
+		SagHidrolikYagSeviyesi = Random.Range(80,101);
 		SagYag3dText.text = SagHidrolikYagSeviyesi + "%";
 		SolYag3dText.text = SolHidrolikYagSeviyesi + "%";
 
@@ -403,7 +403,7 @@ public class Ucak : MonoBehaviour
 		//Part for Disasters
 
 		if(SorunOlsunmu == true){
-			SorunNumarasi = (int)Mathf.Round(Random.Range(0,20));
+			SorunNumarasi = Random.Range(0,20);
 		}else{
 			SorunNumarasi = 0;
 		}
@@ -1451,7 +1451,7 @@ public class Ucak : MonoBehaviour
 	}
 
 	public void RastgeleTelsizKonusmasi(){
-		int randomKonusma = (int)Mathf.Round(Random.Range(0,7));
+		int randomKonusma = Random.Range(0,7);
 		if(GetComponent<AudioSource>().isPlaying == false){
 			switch (randomKonusma){
 				case 1:
@@ -1779,8 +1779,7 @@ public class Ucak : MonoBehaviour
 
 	public void RotasyonUyarisiC(){
 		if(AnaMenu.WLanguage == "English"){
-			int randomia = (int)Mathf.Round(Random.Range(0,6));
-			switch(randomia){
+			switch(Random.Range(0,6)){
 				case 0:
 					GetComponent<AudioSource>().PlayOneShot(SolaDon1);
 					break;
@@ -1806,8 +1805,7 @@ public class Ucak : MonoBehaviour
 					break;
 			}
 		}else{
-			int randomia2 = (int)Mathf.Round(Random.Range(0,6));
-			switch(randomia2){
+			switch(Random.Range(0,6)){
 				case 0:
 					GetComponent<AudioSource>().PlayOneShot(SolaDon1_Tr);
 					break;
