@@ -375,9 +375,8 @@ public class Ucak : MonoBehaviour
 		SagYag3dText.text = SagHidrolikYagSeviyesi + "%";
 		SolYag3dText.text = SolHidrolikYagSeviyesi + "%";
 
-		int posg = 0;
 		Vector3 startVelo = GetComponent<Rigidbody>().velocity;
-		startVelo.z = posg;
+		startVelo.z = 0;
 		GetComponent<Rigidbody>().velocity = startVelo;
 		//Part for Disasters
 		if(AnaMenu.ParcacikSistemiOlsunmu == 1){
@@ -410,17 +409,14 @@ public class Ucak : MonoBehaviour
 
 		if(AnaMenu.StartPosition == 1 || International == true){
 			UcaklaraBenzinYukle();
-			float ux1 = TaksiPosX;
 			Vector3 pos1 = transform.position;
-			pos1.x = ux1;
+			pos1.x = TaksiPosX;
 			transform.position = pos1;
-			float uz1 = TaksiPosZ;
 			pos1 = transform.position;
-			pos1.z = uz1;
+			pos1.z = TaksiPosZ;
 			transform.position = pos1;
-			float ur = TaksiRotY;
 			Vector3 euler1 = transform.localEulerAngles;
-			euler1.y = ur;
+			euler1.y = TaksiRotY;
 			transform.localEulerAngles = euler1;
 			yield return new WaitForSeconds(1);
 			Dlg_Telsiz1.text = "";
@@ -428,17 +424,14 @@ public class Ucak : MonoBehaviour
 			Dlg_Telsiz3.text = "";
 		}else if(AnaMenu.StartPosition == 2){
 			UcaklaraBenzinYukle();
-			float ux2 = LandPosX;
 			Vector3 pos2 = transform.position;
-			pos2.x = ux2;
+			pos2.x = LandPosX;
 			transform.position = pos2;
-			float uz2 = LandPosZ;
 			pos2 = transform.position;
-			pos2.z = uz2;
+			pos2.z = LandPosZ;
 			transform.position = pos2;
-			float ur2 = LandRotY;
 			Vector3 euler2 = transform.localEulerAngles;
-			euler2.y = ur2;
+			euler2.y = LandRotY;
 			transform.localEulerAngles = euler2;
 			yield return new WaitForSeconds(1);
 			Dlg_Telsiz1.text = "";
@@ -463,36 +456,24 @@ public class Ucak : MonoBehaviour
 			Speed3dT.text = KnotHizi.ToString();
 			GetComponent<Rigidbody>().AddRelativeForce(0,KaldirmaKuvveti,ItisHizi);
 			//Speed and Altitude Meter Numbers
-			int alt1 = Irtifa+3;
-			int alt2 = Irtifa+2;
-			int alt3 = Irtifa+1;
-			int alt5 = Irtifa-1;
-			int alt6 = Irtifa-2;
-			int alt7 = Irtifa-3;
-			int sp1 = KnotHizi+3;
-			int sp2 = KnotHizi+2;
-			int sp3 = KnotHizi+1;
-			int sp5 = KnotHizi-1;
-			int sp6 = KnotHizi-2;
-			int sp7 = KnotHizi-3;
 
 			//Altitude
-			Altitude1_M.text = alt1.ToString();
-			Altitude2_M.text = alt2.ToString();
-			Altitude3_M.text = alt3.ToString();
+			Altitude1_M.text = (Irtifa+3).ToString();
+			Altitude2_M.text = (Irtifa+2).ToString();
+			Altitude3_M.text = (Irtifa+1).ToString();
 			Altitude4_M.text = Irtifa.ToString();
-			Altitude5_M.text = alt5.ToString();
-			Altitude6_M.text = alt6.ToString();
-			Altitude7_M.text = alt7.ToString();
+			Altitude5_M.text = (Irtifa-1).ToString();
+			Altitude6_M.text = (Irtifa-2).ToString();
+			Altitude7_M.text = (Irtifa-3).ToString();
 
 			//Knot
-			Speed1_M.text = sp1.ToString();
-			Speed2_M.text = sp2.ToString();
-			Speed3_M.text = sp3.ToString();
+			Speed1_M.text = (KnotHizi+3).ToString();
+			Speed2_M.text = (KnotHizi+2).ToString();
+			Speed3_M.text = (KnotHizi+1).ToString();
 			Speed4_M.text = KnotHizi.ToString();
-			Speed5_M.text = sp5.ToString();
-			Speed6_M.text = sp6.ToString();
-			Speed7_M.text = sp7.ToString();
+			Speed5_M.text = (KnotHizi-1).ToString();
+			Speed6_M.text = (KnotHizi-2).ToString();
+			Speed7_M.text = (KnotHizi-3).ToString();
 			//Speed and Altitude Meter Numbers
 			DumenKontrolSistemi();
 			RotaKontrolSistemi();
@@ -501,9 +482,8 @@ public class Ucak : MonoBehaviour
 			BenzinSistemi();
 
 			if(Irtifa > 1){
-				int yaw = 0;
 				Quaternion rotYaw = transform.rotation;
-				rotYaw.y = yaw;
+				rotYaw.y = 0;
 				transform.rotation = rotYaw;
 			}
 
@@ -648,8 +628,7 @@ public class Ucak : MonoBehaviour
 
 	public void DumenKontrolSistemi(){
 		if(Time.timeScale == 1 && OyunOyna == true){
-			float angleZ = transform.rotation.x * 100;
-			Pitch3dText.text = angleZ.ToString("F3");
+			Pitch3dText.text = (transform.rotation.x * 100).ToString("F3");
 			if(KnotHizi > 150 && Irtifa < 1){
 				if(Dumen == "Yuksel"){
 					KaldirmaKuvveti = 50000;
@@ -657,9 +636,8 @@ public class Ucak : MonoBehaviour
 			}
 			if(Input.acceleration.y < 0 && Input.acceleration.y > -0.45f && OtomatikPilot == false && Isiklar.ElevatorValve == true && (SolHidrolikYagSeviyesi > 0 || SagHidrolikYagSeviyesi > 0)){
 				if(transform.localRotation.x < 0.1f && Irtifa > 1){
-					float rot0 = transform.localRotation.x + 0.001f;
 					Quaternion q0 = transform.localRotation;
-					q0.x = rot0;
+					q0.x = transform.localRotation.x + 0.001f;
 					transform.localRotation = q0;
 					IrtifaDuzlemIzni = true;
 				}
@@ -677,19 +655,16 @@ public class Ucak : MonoBehaviour
 					if(GetComponent<Rigidbody>().velocity.y > 0){
 						Vector3 velo0 = GetComponent<Rigidbody>().velocity;
 						if(FlapsDurumu == true){
-							int yvelo0 = -9;
-							velo0.y = yvelo0;
+							velo0.y = -9;
 						}else{
-							int yvelo1 = -19;
-							velo0.y = yvelo1;
+							velo0.y = -19;
 						}
 						GetComponent<Rigidbody>().velocity = velo0;
 					}
 				}
 				if(GY_Metre.transform.localPosition.y < 0.143f && Irtifa > 1){
-					float local0 = GY_Metre.transform.localPosition.y + 0.0001f;
 					Vector3 metre0 = GY_Metre.transform.localPosition;
-					metre0.y = local0;
+					metre0.y = GY_Metre.transform.localPosition.y + 0.0001f;
 					GY_Metre.transform.localPosition = metre0;
 				}
 			}else{
@@ -697,27 +672,23 @@ public class Ucak : MonoBehaviour
 					if(Input.acceleration.y > -0.75f){
 						if(transform.rotation.x > 0){
 							if(IrtifaDuzlemIzni == true && Irtifa > 1){
-								float rot1 = transform.rotation.x - 0.0005f;
 								Quaternion q1 = transform.rotation;
-								q1.x = rot1;
+								q1.x = transform.rotation.x - 0.0005f;
 								transform.rotation = q1;
 								if(GY_Metre.transform.localPosition.y > 0.1365f && Irtifa > 1){
-									float local1 = GY_Metre.transform.localPosition.y - 0.00005f;
 									Vector3 metre1 = GY_Metre.transform.localPosition;
-									metre1.y = local1;
+									metre1.y = GY_Metre.transform.localPosition.y - 0.00005f;
 									GY_Metre.transform.localPosition = metre1;
 								}
 							}
 						}else if(transform.rotation.x < 0){
 							if(IrtifaDuzlemIzni == true && Irtifa > 1){
-								float rot2 = transform.localRotation.x + 0.0005f;
 								Quaternion q2 = transform.localRotation;
-								q2.x = rot2;
+								q2.x = transform.localRotation.x + 0.0005f;
 								transform.localRotation = q2;
 								if(GY_Metre.transform.localPosition.y < 0.1365f && Irtifa > 1){
-									float local2 = GY_Metre.transform.localPosition.y + 0.00005f;
 									Vector3 metre2 = GY_Metre.transform.localPosition;
-									metre2.y = local2;
+									metre2.y = GY_Metre.transform.localPosition.y + 0.00005f;
 									GY_Metre.transform.localPosition = metre2;
 								}
 							}
@@ -751,17 +722,15 @@ public class Ucak : MonoBehaviour
 						}
 						if(MotorHizi != "IDLE"){
 							if(Irtifa > 51 && KnotHizi > 50){
-								int yvelo3 = 0;
 								Vector3 velo3 = GetComponent<Rigidbody>().velocity;
-								velo3.y = yvelo3;
+								velo3.y = 0;
 								GetComponent<Rigidbody>().velocity = velo3;
 							}
 							if(Irtifa < 50){
 								if(KnotHizi > 50){
 									if(GetComponent<Rigidbody>().velocity.y > 0){
-										int yvelo4 = -10;
 										Vector3 velo4 = GetComponent<Rigidbody>().velocity;
-										velo4.y = yvelo4;
+										velo4.y = -10;
 										GetComponent<Rigidbody>().velocity = velo4;
 									}
 								}
@@ -774,9 +743,8 @@ public class Ucak : MonoBehaviour
 			if(Input.acceleration.y < -0.75f && Input.acceleration.y > -0.99f && OtomatikPilot == false && Isiklar.ElevatorValve == true){
 				if(SolHidrolikYagSeviyesi > 0 || SagHidrolikYagSeviyesi > 0){
 					if(transform.localRotation.x > -0.1f && Irtifa > 1){
-						float rot3 = transform.localRotation.x - 0.001f;
 						Quaternion q3 = transform.localRotation;
-						q3.x = rot3;
+						q3.x = transform.localRotation.x - 0.001f;
 						transform.localRotation = q3;
 						IrtifaDuzlemIzni = true;
 					}
@@ -793,24 +761,20 @@ public class Ucak : MonoBehaviour
 					if(KnotHizi > 50 && Irtifa > 50 && Irtifa < 10000){
 						Vector3 velo5 = GetComponent<Rigidbody>().velocity;
 						if(FlapsDurumu == true){
-							int yvelo5 = 40;
-							velo5.y = yvelo5;
+							velo5.y = 40;
 						}else{
-							int yvelo6 = 20;
-							velo5.y = yvelo6;
+							velo5.y = 20;
 						}
 						GetComponent<Rigidbody>().velocity = velo5;
 					}
 					if(Irtifa > 10000){
-						int yvelo7 = 0;
 						Vector3 velo7 = GetComponent<Rigidbody>().velocity;
-						velo7.y = yvelo7;
+						velo7.y = 0;
 						GetComponent<Rigidbody>().velocity = velo7;
 					}
 					if(GY_Metre.transform.localPosition.y > 0.129f && Irtifa > 1){
-						float local3 = GY_Metre.transform.localPosition.y - 0.0001f;
 						Vector3 metre3 = GY_Metre.transform.localPosition;
-						metre3.y = local3;
+						metre3.y = GY_Metre.transform.localPosition.y - 0.0001f;
 						GY_Metre.transform.localPosition = metre3;
 					}
 				}
@@ -820,15 +784,12 @@ public class Ucak : MonoBehaviour
 
 	public void RotaKontrolSistemi(){
 		if(OyunOyna == true && Time.timeScale == 1){
-			float angleX = transform.rotation.z * 100;
-			Roll3dText.text = angleX.ToString("F3");
-			float s = -Input.acceleration.x / 2;
+			Roll3dText.text = (transform.rotation.z * 100).ToString("F3");
 			Quaternion solDireksiyonRot = SolDireksiyon.transform.localRotation;
-			solDireksiyonRot.z = s;
+			solDireksiyonRot.z = -Input.acceleration.x / 2;
 			SolDireksiyon.transform.localRotation = solDireksiyonRot;
-			float tersmap = SolDireksiyon.transform.localRotation.z;
 			Quaternion sagDireksiyonRot = SagDireksiyon.transform.localRotation;
-			sagDireksiyonRot.z = tersmap;
+			sagDireksiyonRot.z = SolDireksiyon.transform.localRotation.z;
 			SagDireksiyon.transform.localRotation = sagDireksiyonRot;
 			if(Input.acceleration.x > -0.1f){
 				if(Input.acceleration.x < 0.1f){
@@ -836,32 +797,26 @@ public class Ucak : MonoBehaviour
 					if(Irtifa > 1){
 
 						if(transform.rotation.z > 0){
-							float rot4 = transform.rotation.z - 0.002f;
 							Quaternion q4 = transform.rotation;
-							q4.z = rot4;
+							q4.z = transform.rotation.z - 0.002f;
 							transform.rotation = q4;
 							Vector3 velo = GetComponent<Rigidbody>().velocity;
 							if(velo.x > 0){
-								float vel3 = GetComponent<Rigidbody>().velocity.x - 1;
-								velo.x = vel3;
+								velo.x = GetComponent<Rigidbody>().velocity.x - 1;
 							}else{
-								float vel4 = GetComponent<Rigidbody>().velocity.x + 1;
-								velo.x = vel4;
+								velo.x = GetComponent<Rigidbody>().velocity.x + 1;
 							}
 							GetComponent<Rigidbody>().velocity = velo;
 							Vector3 pist = GY_PistSabitleyici.transform.localEulerAngles;
 							Vector3 ucak3d;
 							if(GY_PistSabitleyici.transform.rotation.z > 0){
-								float tun0 = GY_PistSabitleyici.transform.localEulerAngles.z - 0.2f;
-								pist.z = tun0;
+								pist.z = GY_PistSabitleyici.transform.localEulerAngles.z - 0.2f;
 								GY_PistSabitleyici.transform.localEulerAngles = pist;
-								int tun1 = 0;
 								pist = GY_PistSabitleyici.transform.localEulerAngles;
-								pist.x = tun1;
+								pist.x = 0;
 								GY_PistSabitleyici.transform.localEulerAngles = pist;
-								int tun2 = 0;
 								pist = GY_PistSabitleyici.transform.localEulerAngles;
-								pist.y = tun2;
+								pist.y = 0;
 								GY_PistSabitleyici.transform.localEulerAngles = pist;
 								ucak3d = GY_Ucak3d.transform.localEulerAngles;
 								ucak3d.z -= 0.2f;
@@ -889,9 +844,8 @@ public class Ucak : MonoBehaviour
 							GY_PistSabitleyici.transform.localEulerAngles = pistSifir;
 						}
 						if(transform.rotation.z < 0 && SagMotorAlevi.emit == false){
-							float rot5 = transform.rotation.z + 0.002f;
 							Quaternion q5 = transform.rotation;
-							q5.z = rot5;
+							q5.z = transform.rotation.z + 0.002f;
 							transform.rotation = q5;
 							Vector3 pist5 = GY_PistSabitleyici.transform.localEulerAngles;
 							pist5.z += 0.2f;
@@ -903,9 +857,8 @@ public class Ucak : MonoBehaviour
 					}
 
 					if(SorunNumarasi != 9){
-						int onT = 0;
 						Vector3 onTeker = OnTekerKilidi.transform.localEulerAngles;
-						onTeker.y = onT;
+						onTeker.y = 0;
 						OnTekerKilidi.transform.localEulerAngles = onTeker;
 					}
 
@@ -932,11 +885,9 @@ public class Ucak : MonoBehaviour
 							if(OnTekerKilidi.transform.localEulerAngles.y < 47){
 								Vector3 yer = OnTekerKilidi.transform.localEulerAngles;
 								if(Input.acceleration.x > -0.05f && Input.acceleration.x < 0.05f){
-									int yer0 = 0;
-									yer.y = yer0;
+									yer.y = 0;
 								}else{
-									float yer1 = OnTekerKilidi.transform.localEulerAngles.y - 1;
-									yer.y = yer1;
+									yer.y = OnTekerKilidi.transform.localEulerAngles.y - 1;
 								}
 								OnTekerKilidi.transform.localEulerAngles = yer;
 							}
@@ -946,11 +897,9 @@ public class Ucak : MonoBehaviour
 						if(OnTekerKilidi.transform.localEulerAngles.y > 310){
 							Vector3 yerB = OnTekerKilidi.transform.localEulerAngles;
 							if(Input.acceleration.x > -0.05f && Input.acceleration.x < 0.05f){
-								int yer2 = 0;
-								yerB.y = yer2;
+								yerB.y = 0;
 							}else{
-								float yer3 = OnTekerKilidi.transform.localEulerAngles.y + 1;
-								yerB.y = yer3;
+								yerB.y = OnTekerKilidi.transform.localEulerAngles.y + 1;
 							}
 							OnTekerKilidi.transform.localEulerAngles = yerB;
 						}
@@ -963,13 +912,11 @@ public class Ucak : MonoBehaviour
 						if(Irtifa > 1){
 							if(Isiklar.RudderValve == true){
 								if(SagHidrolikYagSeviyesi > 0 || SolHidrolikYagSeviyesi > 0){
-									float rot6 = transform.rotation.z + 0.002f;
 									Quaternion q6 = transform.rotation;
-									q6.z = rot6;
+									q6.z = transform.rotation.z + 0.002f;
 									transform.rotation = q6;
-									float vel5 = GetComponent<Rigidbody>().velocity.x - 1;
 									Vector3 velo5 = GetComponent<Rigidbody>().velocity;
-									velo5.x = vel5;
+									velo5.x = GetComponent<Rigidbody>().velocity.x - 1;
 									GetComponent<Rigidbody>().velocity = velo5;
 									Vector3 pist6 = GY_PistSabitleyici.transform.localEulerAngles;
 									pist6.z += 0.2f;
@@ -982,9 +929,8 @@ public class Ucak : MonoBehaviour
 						}
 					}
 					if(OnTekerKilidi.transform.localEulerAngles.y > 315 || OnTekerKilidi.transform.localEulerAngles.y < 45){
-						float vline = Input.acceleration.x * 45;
 						Vector3 teker = OnTekerKilidi.transform.localEulerAngles;
-						teker.y = vline;
+						teker.y = Input.acceleration.x * 45;
 						OnTekerKilidi.transform.localEulerAngles = teker;
 					}
 					if(RudderControl.transform.localRotation.y < 0.3f){
@@ -1001,13 +947,11 @@ public class Ucak : MonoBehaviour
 						if(Irtifa > 1){
 							if(Isiklar.RudderValve == true){
 								if(SagHidrolikYagSeviyesi > 0 || SolHidrolikYagSeviyesi > 0){
-									float rot7 = transform.rotation.z - 0.002f;
 									Quaternion q7 = transform.rotation;
-									q7.z = rot7;
+									q7.z = transform.rotation.z - 0.002f;
 									transform.rotation = q7;
-									float vel6 = GetComponent<Rigidbody>().velocity.x + 1;
 									Vector3 velo6 = GetComponent<Rigidbody>().velocity;
-									velo6.x = vel6;
+									velo6.x = GetComponent<Rigidbody>().velocity.x + 1;
 									GetComponent<Rigidbody>().velocity = velo6;
 									Vector3 pist7 = GY_PistSabitleyici.transform.localEulerAngles;
 									pist7.z -= 0.2f;
@@ -1020,9 +964,8 @@ public class Ucak : MonoBehaviour
 						}
 					}
 					if(OnTekerKilidi.transform.localEulerAngles.y > 315 || OnTekerKilidi.transform.localEulerAngles.y < 45){
-						float vline2 = Input.acceleration.x * 45;
 						Vector3 teker2 = OnTekerKilidi.transform.localEulerAngles;
-						teker2.y = vline2;
+						teker2.y = Input.acceleration.x * 45;
 						OnTekerKilidi.transform.localEulerAngles = teker2;
 					}
 					if(RudderControl.transform.localRotation.y > -0.3f){
@@ -1043,12 +986,10 @@ public class Ucak : MonoBehaviour
 			RemainingDistance3dText.text = Mathf.Round(Mesafem / 1000) + " km";
 		}
 		FlightPoint3dText.text = "Flight\nPoint\n" + FlightPoint.ToString();
-		int benzin = 0;
 
 		SolBenzin3dText.text = SolBenzin.ToString();
 		SagBenzin3dText.text = SagBenzin.ToString();
-		benzin = SolBenzin + SagBenzin;
-		ToplamBenzin3dText.text = benzin.ToString();
+		ToplamBenzin3dText.text = (SolBenzin + SagBenzin).ToString();
 
 		if(SolMotor == true){
 			SolMotorST3dText.text = "ON";
@@ -1063,14 +1004,12 @@ public class Ucak : MonoBehaviour
 	}
 
 	public void HizDengeleyci(){
-		string mODE = MotorHizi;
 		Vector3 velo;
-		switch (mODE){
+		switch (MotorHizi){
 			case "FLY":
 				if(GetComponent<Rigidbody>().velocity.z >= 300){
-					int veloop1 = 300;
 					velo = GetComponent<Rigidbody>().velocity;
-					velo.z = veloop1;
+					velo.z = 300;
 					GetComponent<Rigidbody>().velocity = velo;
 				}
 				break;
@@ -1123,9 +1062,8 @@ public class Ucak : MonoBehaviour
 
 			case "IDLE":
 				if(GetComponent<Rigidbody>().velocity.z >= 300){
-					int z0 = 300;
 					velo = GetComponent<Rigidbody>().velocity;
-					velo.z = z0;
+					velo.z = 300;
 					GetComponent<Rigidbody>().velocity = velo;
 				}
 				if(GetComponent<Rigidbody>().velocity.z > 0){
@@ -1145,14 +1083,12 @@ public class Ucak : MonoBehaviour
 				if(GetComponent<Rigidbody>().velocity.z > 50){
 					if(Irtifa > 1){
 						if(GetComponent<Rigidbody>().velocity.y > 1){
-							float yvelomod = GetComponent<Rigidbody>().velocity.y - 30;
 							velo = GetComponent<Rigidbody>().velocity;
-							velo.y = yvelomod;
+							velo.y = GetComponent<Rigidbody>().velocity.y - 30;
 							GetComponent<Rigidbody>().velocity = velo;
 						}else{
-							int newy = 1;
 							velo = GetComponent<Rigidbody>().velocity;
-							velo.y = newy;
+							velo.y = 1;
 							GetComponent<Rigidbody>().velocity = velo;
 						}
 					}
@@ -1177,15 +1113,12 @@ public class Ucak : MonoBehaviour
 	}
 
 	public void BenzinSistemi(){
-		string mode;
-
 		if(SolBenzin > 0){
 			if(SolMotor == true){
 				SolMotorBuhar.enableEmission = true;
 				if(Saniye < 1) Saniye += Time.deltaTime;
 				if(Saniye >= 1){
-					mode = MotorHizi;
-					switch (mode){
+					switch (MotorHizi){
 						case "FLY":
 							SolBenzin -= 5;
 							break;
@@ -1222,8 +1155,7 @@ public class Ucak : MonoBehaviour
 		}else if(SagMotor == true){
 			if(Saniye < 1) Saniye += Time.deltaTime;
 			if(Saniye >= 1){
-				mode = MotorHizi;
-				switch(mode){
+				switch(MotorHizi){
 					case "FLY":
 						SagBenzin -= 5;
 						SolMotor = true;
@@ -1305,8 +1237,7 @@ public class Ucak : MonoBehaviour
 				if(Saniye < 1) Saniye += Time.deltaTime;
 				if(Saniye >= 1){
 					if(SorunNumarasi == 7 && BenzinDamlalari.emit == true){
-						mode = MotorHizi;
-						switch (mode){
+						switch (MotorHizi){
 							case "FLY":
 								SagBenzin -= 50;
 								break;
@@ -1324,8 +1255,7 @@ public class Ucak : MonoBehaviour
 								break;
 						}
 					}else if(SorunNumarasi == 14 && SagMotorAlevi.emit == true){
-						mode = MotorHizi;
-						switch (mode){
+						switch (MotorHizi){
 							case "FLY":
 								SagBenzin -= 113;
 								break;
@@ -1343,18 +1273,15 @@ public class Ucak : MonoBehaviour
 								break;
 						}
 						if(Irtifa > 50){
-							float tun3 = transform.rotation.z - 0.002f;
 							Quaternion q3 = transform.rotation;
-							q3.z = tun3;
+							q3.z = transform.rotation.z - 0.002f;
 							transform.rotation = q3;
-							float tun4 = GY_PistSabitleyici.transform.localEulerAngles.z - 0.2f;
 							Vector3 pist4 = GY_PistSabitleyici.transform.localEulerAngles;
-							pist4.z = tun4;
+							pist4.z = GY_PistSabitleyici.transform.localEulerAngles.z - 0.2f;
 							GY_PistSabitleyici.transform.localEulerAngles = pist4;
 						}
 					}else{
-						mode = MotorHizi;
-						switch (mode){
+						switch (MotorHizi){
 							case "FLY":
 								SagBenzin -= 5;
 								break;
@@ -1380,8 +1307,7 @@ public class Ucak : MonoBehaviour
 		}else if(SolMotor == true){
 			if(Saniye < 1) Saniye += Time.deltaTime;
 			if(Saniye >= 1){
-				mode = MotorHizi;
-				switch (mode){
+				switch (MotorHizi){
 					case "FLY":
 						SolBenzin -= 1000;
 						SagMotor = true;
