@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class KameraSistemi : MonoBehaviour {
 	
-	public string ButonKimligi = "YOK"; // kamera seçim butonlarýna bir kimlik türü verilerek hangi butona basýlarsa aksiyonun gerçekleþeceði belirlenmiþtir.
-	public bool Kar, Yagmur; // bu deðiþkenler iþaret haricil olarak verilmediði müddetçe hiyarlanarak yaðmur ve kar kontrolünü kontrol edeceklerdir.
-	public bool Gecerli = true; //hareketleri denetlemesi açýsýndan kontrol edilecektir.
+	public string ButonKimligi = "YOK"; // kamera seçim butonlarına bir kimlik türü verilerek hangi butona basılarsa aksiyonun gerçekleşeceği belirlenmiştir.
+	public bool Kar, Yagmur; // bu değişkenler işaret haricil olarak verilmediği müddetçe hiyarlanarak yağmur ve kar kontrolünü kontrol edeceklerdir.
+	public bool Gecerli = true; //hareketleri denetlemesi açısından kontrol edilecektir.
 	
 	// ******* kar ******* //
 	public ParticleSystem Karlar1;
@@ -22,7 +22,7 @@ public class KameraSistemi : MonoBehaviour {
 	public ParticleSystem Karlar12;
 	// ****************** //
 	
-	// ******* yaðmur ******* //
+	// ******* yağmur ******* //
 	public ParticleSystem Yagmurlar1;
 	public ParticleSystem Yagmurlar2;
 	public ParticleSystem Yagmurlar3;
@@ -61,7 +61,7 @@ public class KameraSistemi : MonoBehaviour {
 	YolcuKadin3;
 	
 	
-	// ************************************ KAMERA SEÇÝM DÝALOG GÖRÜNTÜLERÝ ************************************ //
+	// ************************************ KAMERA SEÇİM DİALOG GÖRÜNTÜLERİ ************************************ //
 	public GUITexture	Ben,
 	KameraDLG,
 	BnKamera1,
@@ -158,14 +158,14 @@ public class KameraSistemi : MonoBehaviour {
 	
 	
 	// ************************************ Pinch zoom ************************************ //
-	public float perspectiveZoomSpeed = 0.5f;       // Perspektif zoomu için hýz
-	public float orthoZoomSpeed = 0.5f;        // Ortografik zoom için hýz
+	public float perspectiveZoomSpeed = 0.5f;       // Perspektif zoomu için hız
+	public float orthoZoomSpeed = 0.5f;        // Ortografik zoom için hız
 	public float ZoomMin;  
 	public float ZoomMax;  
 	
 	
 	
-	// ************************************ ETKÝNLÝKLER ************************************ //
+	// ************************************ ETKİNLİKLER ************************************ //
 	public virtual void Start ()
 	{
 		Vector3 konum;
@@ -196,7 +196,7 @@ public class KameraSistemi : MonoBehaviour {
 				KokpitGizle();
 				TumKameralariDurdur();
 				
-				// ********* Açýlacak Kamera ********* //
+				// ********* Açılacak Kamera ********* //
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.x = 10; Kamera_OnGorunum.transform.localEulerAngles = aci;
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.y = 0; Kamera_OnGorunum.transform.localEulerAngles = aci;
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.z = 0; Kamera_OnGorunum.transform.localEulerAngles = aci;
@@ -1000,7 +1000,7 @@ public class KameraSistemi : MonoBehaviour {
 				KokpitGizle();
 				TumKameralariDurdur();
 				
-				// ********* Açýlacak Kamera ********* //
+				// ********* Açılacak Kamera ********* //
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.x = 10; Kamera_OnGorunum.transform.localEulerAngles = aci;
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.y = 0; Kamera_OnGorunum.transform.localEulerAngles = aci;
 				aci = Kamera_OnGorunum.transform.localEulerAngles; aci.z = 0; Kamera_OnGorunum.transform.localEulerAngles = aci;
@@ -1572,27 +1572,27 @@ public class KameraSistemi : MonoBehaviour {
 		if(Input.touchCount == 2)
 		if(Kamera_Genel.enabled == true || Kamera_InisTakimlari.enabled == true || Kamera_InisTakimlari2.enabled == true)
 		{
-			Touch touchZero = Input.GetTouch(0);    // Ýlk parmak
-			Touch touchOne = Input.GetTouch(1);    // Ýkinci parmak
+			Touch touchZero = Input.GetTouch(0);    // İlk parmak
+			Touch touchOne = Input.GetTouch(1);    // İkinci parmak
 			
 			// parmak pozisyon bilgileri
 			
 			Vector2 touchZeroPrevPos = touchZero.position - touchZero.deltaPosition;
 			Vector2 touchOnePrevPos = touchOne.position - touchOne.deltaPosition;
 			
-			// parmak eski pozisyonlarýnýn aralýk bilgisi, bu mesafeler olacak
+			// parmak eski pozisyonlarının aralık bilgisi, bu mesafeler olacak
 			var prevTouchDeltaMag = (touchZeroPrevPos - touchOnePrevPos).magnitude;
-			// Parmakalr arasýndaki uzaklýk.
+			// Parmakalr arasındaki uzaklık.
 			var touchDeltaMag = (touchZero.position - touchOne.position).magnitude;
 			
-			// eski deðer ile yeni deðer arasýndaki fark
+			// eski değer ile yeni değer arasındaki fark
 			var deltaMagnitudeDiff = prevTouchDeltaMag - touchDeltaMag;
 			
 			
 			if(Kamera_Genel.enabled == true)
 			{
 				
-				// Eðer kamerayla görüþ alanýný deðiþtiriyorsak 
+				// Eğer kamerayla görüş alanını değiştiriyorsak 
 				
 				Kamera_Genel.fieldOfView += deltaMagnitudeDiff * perspectiveZoomSpeed;
 				Kamera_Genel.fieldOfView = Mathf.Clamp(Kamera_Genel.fieldOfView, ZoomMin, ZoomMax);
