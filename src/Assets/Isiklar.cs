@@ -13,8 +13,7 @@ public class Isiklar : MonoBehaviour {
 	}
 	
 	public virtual void OnMouseDown () {
-		var kimlik = NesneKimligi;
-		switch (kimlik) {
+		switch (NesneKimligi) {
 			case "RudderValve": {
 				RudderValve = !RudderValve;
 				if (RudderValve == true) {
